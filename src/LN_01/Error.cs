@@ -1,0 +1,175 @@
+namespace LN_01 {
+    internal class Error {
+        /// <summary>
+        /// Error Zpráva
+        /// </summary>
+        public string chybka;
+
+        /// <summary>
+        /// Konstruktor, zda byl proveden hod kostkami.
+        /// </summary>
+        /// <param name="sestK">Hod na kostku, kterou vyžaduje cesta</param>
+        /// <param name="ctyriK">Hod na kostku, kterou vyžaduje cesta</param>
+        public Error(string sestK, string ctyriK) {
+            if (sestK == "0" || ctyriK == "0") {
+                chybka = "Nelze se pohnout. Nebyl proveden hod kostkami.";
+            }
+            else {
+                chybka = "";
+            }
+        }
+
+        public Error(string mistoA, string misto, int x) {
+            if (x > 1 & misto == mistoA) {
+                chybka = "Házej znovu. Na této pozici jsi již byl. Pokud jsi hodil 7, znovu klikni na tlačítko potvrdit akci a vyber jinou lokaci.";
+            }
+            else {
+                chybka = "";
+            }
+
+        }
+        /// <summary>
+        /// Konstruktor na zakázaný útok při prvním tahu.
+        /// </summary>
+        /// <param name="pocet_tahu">Hodnota z aktivní postavy.</param>
+        public Error(int pocet_tahu) {
+            if (pocet_tahu < 5) {
+                chybka = "Během prvního kola, nelze útočit.";
+            }
+            else {
+                chybka = "";
+            }
+
+        }
+
+        public Error(string aktivni, string lokaceR, string lokaceG, string lokaceB, string lokaceY) {
+            if (aktivni == "modrak" & lokaceB != lokaceG & lokaceB != lokaceR & lokaceB != lokaceY) {
+                chybka = "Nelze zaútočit. Nikdo není ve tvém lovišti.";
+            }
+            else if (aktivni == "cervenka" & lokaceR != lokaceG & lokaceR != lokaceB & lokaceR != lokaceY) {
+                chybka = "Nelze zaútočit. Nikdo není ve tvém lovišti.";
+            }
+            else if (aktivni == "zelenka" & lokaceG != lokaceB & lokaceG != lokaceR & lokaceG != lokaceY) {
+                chybka = "Nelze zaútočit. Nikdo není ve tvém lovišti.";
+            }
+            else if (aktivni == "zlutka" & lokaceY != lokaceG & lokaceY != lokaceR & lokaceY != lokaceB) {
+                chybka = "Nelze zaútočit. Nikdo není ve tvém lovišti.";
+            }
+            else
+                chybka = "";
+
+        }
+        public Error() {
+            chybka = "Nemůžeš útočit sám na sebe. To by bylo nečestné. Zkus to znovu.";
+        }
+
+        /// <summary>
+        /// Konstruktor, na použití pistolu.
+        /// </summary>
+        /// <param name="aktivni">Předaná hodnota aktivního hráče.</param>
+        /// <param name="cil1">Předaná hodnota cílů z metody Social Function.</param>
+        /// <param name="cil2">Předaná hodnota cílů z metody Social Function.</param>
+        /// <param name="lovisteR">Předaná hodnota lovistě postav z metody Misto.</param>
+        /// <param name="lovisteG">Předaná hodnota lovistě postav z metody Misto.</param>
+        /// <param name="lovisteB">Předaná hodnota lovistě postav z metody Misto.</param>
+        /// <param name="lovisteY">Předaná hodnota lovistě postav z metody Misto.</param>
+        /// <param name="pistole">Předaná hodnota, zda aktivní je vlkodlak.</param>
+        public Error(string aktivni, string cil1, string cil2, string lovisteR, string lovisteG, string lovisteB, string lovisteY, string pistole) {
+            zran1 = "";
+            zran2 = "";
+            if (cil1 == "cervenka" | cil2 == "cervenka")
+                if (zran1 == "")
+                    zran1 = lovisteR;
+                else
+                    zran2 = lovisteR;
+            if (cil1 == "zelenka" | cil2 == "zelenka")
+                if (zran1 == "")
+                    zran1 = lovisteG;
+                else
+                    zran2 = lovisteG;
+            if (cil1 == "modrak" | cil2 == "modrak")
+                if (zran1 == "")
+                    zran1 = lovisteB;
+                else
+                    zran2 = lovisteB;
+            if (cil1 == "zlutka" | cil2 == "zlutka")
+                if (zran1 == "")
+                    zran1 = lovisteY;
+                else
+                    zran2 = lovisteY;
+            
+            if (aktivni == "cervenka") lovisteA = lovisteR;
+            if (aktivni == "zelenka") lovisteA = lovisteG;
+            if (aktivni == "modrak") lovisteA = lovisteB;
+            if (aktivni == "zlutka") lovisteA = lovisteY;
+            if (aktivni == pistole) {
+                if (lovisteA == zran1 & lovisteA == zran2) {
+                    chybka = "Nelze zaútočit. Žádný z cílů není ve tvém lovišti.";
+                }
+                else
+                    chybka = "";
+            }
+            else {
+                if (lovisteA != zran1 & lovisteA != zran2) {
+                    chybka = "Nelze zaútočit. Žádný z cílů není ve tvém lovišti.";
+                }
+                else
+                    chybka = "";
+            }
+        }
+
+        public string lovisteA; //lovište aktivního
+        public string zran1;
+        public string zran2;
+
+        /// <summary>
+        /// Další konstruktor, používám na zjištění, zda je tvůj cíl dostupný.
+        /// </summary>
+        /// <param name="aktivni">Předaná hodnota aktivního hráče.</param>
+        /// <param name="cil">Předaná hodnota cíle.</param>
+        /// <param name="lovisteR">Předaná hodnota lovistě u postav.</param>
+        /// <param name="lovisteG">Předaná hodnota lovistě u postav.</param>
+        /// <param name="lovisteB">Předaná hodnota lovistě u postav.</param>
+        /// <param name="lovisteY">Předaná hodnota lovistě u postav.</param>
+        /// <param name="pistole">Předaná hodnota, zda aktivní je vlkodlak.</param>
+        public Error(string aktivni, string cil, string lovisteR, string lovisteG, string lovisteB, string lovisteY, string pistole) {
+            switch (cil) {
+                case "cervenka":
+                    lovisteA = lovisteR;
+                    break;
+                case "zelenka":
+                    lovisteA = lovisteG;
+                    break;
+                case "zlutka":
+                    lovisteA = lovisteY;
+                    break;
+            }
+            if (pistole == aktivni) {
+                if (lovisteB == lovisteA)
+                    chybka = "Tvůj cíl se nenachází ve tvém lovišti.";
+                else
+                    chybka = "";
+            }
+            else {
+                if (lovisteB != lovisteA)
+                    chybka = "Tvůj cíl se nenachází ve tvém lovišti.";
+                else
+                    chybka = "";
+            }
+        }
+
+        /// <summary>
+        /// Další konstruktor, používám na zjištění, zda aktivní nemůže útočit na anděla.
+        /// </summary>
+        /// <param name="aktivni">Předaná hodnota aktivního hráče.</param>
+        /// <param name="cil">Předaná hodnota cíle.</param>
+        /// <param name="andel">Předaná hodnota hráče, který k zjištění, zda v aktivní oblasti není anděl. </param>
+        public Error(string aktivni, string cil, string andel) {
+            if (cil == andel)
+                chybka = "Tvůj cíl nemůže být napaden útokem, neb má Anděla strážného.";
+            else
+                chybka = "";
+        }
+    }
+
+}
