@@ -239,7 +239,7 @@ namespace LN_01
       
       cil1 = cilHled.cil1;
       cil2 = cilHled.cil2;
-      cilZran = new Boj(cil1, cil2, cervenka.zraneni, cervenka.zraneni, modrak.zraneni, zlutka.zraneni);
+      cilZran = new Boj(cil1, cil2, cervenka.zraneni, zelenka.zraneni, modrak.zraneni, zlutka.zraneni);
       cil = cilZran.cil;     
 
       if (fazovac.Text == "Začátek hry" || fazovac.Text == "Pohyb")
@@ -341,7 +341,7 @@ namespace LN_01
           {
             cil1 = cilHled.cil1;
             cil2 = cilHled.cil2;
-            cilZran = new Boj(cil1, cil2, cervenka.zraneni, cervenka.zraneni, modrak.zraneni, zlutka.zraneni);
+            cilZran = new Boj(cil1, cil2, cervenka.zraneni, zelenka.zraneni, modrak.zraneni, zlutka.zraneni);
             cil = cilZran.cil;
             y = 0;
             while (cil != jmenoP[y])
@@ -965,7 +965,7 @@ namespace LN_01
             // pokud nevíš předem cil, nebo je vyřazen
             if (cil == "")
             {
-              cilZran = new Boj(cil1, cil2, cervenka.zraneni, cervenka.zraneni, modrak.zraneni, zlutka.zraneni);
+              cilZran = new Boj(cil1, cil2, cervenka.zraneni, zelenka.zraneni, modrak.zraneni, zlutka.zraneni);
               cil = cilZran.cil;
               overStav = new Boj(cil, cervenka.stav, zelenka.stav, modrak.stav, zlutka.stav, x);
               if (overStav.stavA == "vyrazen" && cil == cil1) cil = cil2;
@@ -984,6 +984,15 @@ namespace LN_01
 
           if (cil != "modrak" && aktivni != "modrak")
             MessageBox.Show("Hráč " + aktivni + " dal zelenou kartu hráči " + cil, "Zelená", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+        if ((typK == "A" || typK == "B" || typK == "C" || typK == "D") && aktivni == "modrak")
+        {
+          if (cil == "")
+          {
+            MessageBox.Show("Nebyl zvolen cil zelené karty.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            return;
+          }
+          y = Array.IndexOf(jmenoP, cil);
         }
 
         // karta typu A
@@ -1205,7 +1214,7 @@ namespace LN_01
               }
             }
           }
-          else if (cil == "modrak" && jmenoH[y] == "Ursana" && schopH[y] == 0)
+          else if (cil != "modrak" && jmenoH[y] == "Ursana" && schopH[y] == 0)
           {
             if (stavH[y] == "zahalen")
             {
@@ -1335,7 +1344,6 @@ namespace LN_01
         //rasa ostatních? pro potvrzení to i pro Ursanu!
         if (typK == "D")
         {
-          y = 0;
           string hlaska = "";
           switch (aktivni)
           {
@@ -2110,7 +2118,7 @@ namespace LN_01
             cil2 = "";
           }         
 
-          cilZran = new Boj(cil1, cil2, cervenka.zraneni, cervenka.zraneni, modrak.zraneni, zlutka.zraneni);
+          cilZran = new Boj(cil1, cil2, cervenka.zraneni, zelenka.zraneni, modrak.zraneni, zlutka.zraneni);
           cil = cilZran.cil;
           cilLov = new Boj(cil, aktivni, cervenka.loviste, zelenka.loviste, modrak.loviste, zlutka.loviste, karta.cervena[15, 3]);
           if (cilLov.cil != cil) cilLov = new Boj(cil2, aktivni, cervenka.loviste, zelenka.loviste, modrak.loviste, zlutka.loviste, karta.cervena[15, 3]);
