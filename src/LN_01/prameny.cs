@@ -48,7 +48,7 @@ namespace LN_01
             this.label1.AutoSize = true;
             this.label1.Location = new Point(12, 9);
             this.label1.Name = "label1";
-            this.label1.TabIndex = 0;
+            this.label1.TabIndex = 4;
             this.label1.Text = "Vyber si, z kterého balíčku táhneš kartu";
             this.t1.AutoSize = true;
             this.t1.Location = new Point(15, 32);
@@ -75,7 +75,7 @@ namespace LN_01
             this.ok.Location = new Point(106, 108);
             this.ok.Name = "ok";
             this.ok.Size = new Size(75, 23);
-            this.ok.TabIndex = 4;
+            this.ok.TabIndex = 0;
             this.ok.Text = "OK";
             this.ok.UseVisualStyleBackColor = true;
             this.ok.Click += new EventHandler(this.ok_Click);

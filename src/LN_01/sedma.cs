@@ -61,7 +61,7 @@ namespace LN_01
             this.label1.AutoSize = true;
             this.label1.Location = new Point(12, 9);
             this.label1.Name = "label1";
-            this.label1.TabIndex = 0;
+            this.label1.TabIndex = 7;
             this.label1.Text = "Padla sedma, vyber si místo";
             this.t1.AutoSize = true;
             this.t1.Location = new Point(15, 32);
@@ -109,7 +109,7 @@ namespace LN_01
             this.ok.Location = new Point(106, 177);
             this.ok.Name = "ok";
             this.ok.Size = new Size(75, 23);
-            this.ok.TabIndex = 7;
+            this.ok.TabIndex = 0;
             this.ok.Text = "Jdi";
             this.ok.UseVisualStyleBackColor = true;
             this.ok.Click += new EventHandler(this.ok_Click);
