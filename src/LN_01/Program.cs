@@ -9,7 +9,8 @@ namespace LN_01 {
         [STAThread]
         static void Main() {
             Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
+            // true: pod Mono měří GDI text štítek fáze s rámečkem příliš nízký a text se nevykreslí
+            Application.SetCompatibleTextRenderingDefault(true);
             Application.Run(new Form1());
         }
     }
