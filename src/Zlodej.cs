@@ -83,29 +83,29 @@ namespace LN_01
             }
             if (stav == "zlodej")
             {
-                if (kopi != aktivni & kopi != "0")
+                if (kopi != aktivni & kopi != "0" & kopi != "1")
                     this.t1.Text = "Longinovo kopí";
-                if (ruzenec != aktivni & ruzenec != "0")
+                if (ruzenec != aktivni & ruzenec != "0" & ruzenec != "1")
                     this.t2.Text = "Stříbrný růženec";
-                if (broz != aktivni & broz != "0")
+                if (broz != aktivni & broz != "0" & broz != "1")
                     this.t3.Text = "Brož štěstěny";
-                if (talisman != aktivni & talisman != "0")
+                if (talisman != aktivni & talisman != "0" & talisman != "1")
                     this.t4.Text = "Talisman";
-                if (roucho != aktivni & roucho != "0")
+                if (roucho != aktivni & roucho != "0" & roucho != "1")
                     this.t5.Text = "Svaté roucho";
-                if (kompas != aktivni & kompas != "0")
+                if (kompas != aktivni & kompas != "0" & kompas != "1")
                     this.t6.Text = "Mystický kompas";
-                if (kulomet != aktivni & kulomet != "0")
+                if (kulomet != aktivni & kulomet != "0" & kulomet != "1")
                     this.t7.Text = "Kulomet";
-                if (sekacek != aktivni & sekacek != "0")
+                if (sekacek != aktivni & sekacek != "0" & sekacek != "1")
                     this.t8.Text = "Sekáček na maso";
-                if (pila != aktivni & pila != "0")
+                if (pila != aktivni & pila != "0" & pila != "1")
                     this.t9.Text = "Řetězová pila";
-                if (sekera != aktivni & sekera != "0")
+                if (sekera != aktivni & sekera != "0" & sekera != "1")
                     this.t10.Text = "Zrezivělá tesařská sekera";
-                if (pochoden != aktivni & pochoden != "0")
+                if (pochoden != aktivni & pochoden != "0" & pochoden != "1")
                     this.t11.Text = "Pochodeň";
-                if (pistol != aktivni & pistol != "0")
+                if (pistol != aktivni & pistol != "0" & pistol != "1")
                     this.t12.Text = "Pistol";
             }
         }

@@ -880,7 +880,7 @@ namespace LN_01
             {
               if (z == 0)
               {
-                if (karta.cervena[i, 3] != aktivni && karta.cervena[i, 3] != "0") z = i;
+                if (karta.cervena[i, 3] != aktivni && karta.cervena[i, 3] != "0" && karta.cervena[i, 3] != "1") z = i;
               }
             }
             if (z != 0)
@@ -906,7 +906,7 @@ namespace LN_01
               {
                 if (z == 0)
                 {
-                  if (karta.modra[i, 3] != aktivni && karta.modra[i, 3] != "0") z = i;
+                  if (karta.modra[i, 3] != aktivni && karta.modra[i, 3] != "0" && karta.modra[i, 3] != "1") z = i;
                 }
               }
               if (z == 10)
