@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using LN_01;
@@ -24,6 +25,35 @@ public class HraTests
     static Control Prvek(Form1 hra, string jmeno)
     {
         return hra.Controls.Find(jmeno, true)[0];
+    }
+
+    static void Faze(Form1 hra, string faze, Color barva)
+    {
+        Prvek(hra, "fazovac").Text = faze;
+        Prvek(hra, "fazovac").ForeColor = barva;
+    }
+
+    // Stiskne tlačítko a odpoví na modální okna, která hra přitom otevře: v Zlodeji zvolí předmět, ostatní zavře.
+    static void Stiskni(Form1 hra, string tlacitko, string volba = null)
+    {
+        var zodpovezene = new System.Collections.Generic.List<Form>();
+        var casovac = new Timer { Interval = 100 };
+        casovac.Tick += (s, e) =>
+        {
+            foreach (var okno in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+            {
+                if (okno is Zlodej && volba != null && !zodpovezene.Contains(okno))
+                {
+                    zodpovezene.Add(okno);
+                    ((RadioButton)okno.Controls[volba]).Checked = true;
+                    okno.BeginInvoke(new System.Action(((Button)okno.Controls["ok"]).PerformClick));
+                }
+                else okno.Close();
+            }
+        };
+        casovac.Start();
+        try { ((Button)Prvek(hra, tlacitko)).PerformClick(); }
+        finally { casovac.Dispose(); }
     }
 
     [Fact]
@@ -132,6 +162,146 @@ public class HraTests
             Assert.Equal(1, zlutka.zraneni);
             Assert.Equal(0, cervenka.zraneni);
             Assert.Equal("Boj", Prvek(hra, "fazovac").Text);
+        }
+    }
+
+    [Fact]
+    public void PocitacoviPozehnaniABananovaSlupkaJdouSpojenciNeNepriteli()
+    {
+        using (var hra = new Form1())
+        {
+            hra.Show();
+            var karta = Pole<Karty>(hra, "karta");
+            var cervenka = Pole<Hrac>(hra, "cervenka");
+            var zelenka = Pole<Hrac>(hra, "zelenka");
+            var zlutka = Pole<Hrac>(hra, "zlutka");
+            // Červenka ví, že Zelenka a Modrák jsou nepřátelé a Žluťka spojenec
+            cervenka.pametR = "upír"; cervenka.pametG = "vlkodlak"; cervenka.pametB = "vlkodlak"; cervenka.pametY = "upír";
+            zelenka.zraneni = 3;
+            zlutka.zraneni = 6;
+            Nastav(hra, "jmenoK", "Požehnání");
+            Faze(hra, "Událost", Color.Red);
+            Stiskni(hra, "tmbod");
+            Assert.Equal(3, zelenka.zraneni);
+            Assert.True(zlutka.zraneni < 6);
+
+            karta.cervena[12, 3] = "zlutka";
+            Nastav(hra, "jmenoK", "Banánová slupka");
+            Faze(hra, "Událost", Color.Red);
+            Stiskni(hra, "tmbod");
+            Assert.Equal("cervenka", karta.cervena[12, 3]);
+        }
+    }
+
+    [Fact]
+    public void ModrakovaBananovaSlupkaDarujeZbranBezZmenyUtokuTretiho()
+    {
+        using (var hra = new Form1())
+        {
+            hra.Show();
+            var karta = Pole<Karty>(hra, "karta");
+            karta.cervena[12, 3] = "modrak";
+            Nastav(hra, "jmenoK", "Banánová slupka");
+            ((RadioButton)Prvek(hra, "hr2")).Checked = true;
+            Faze(hra, "Událost", Color.Navy);
+            Stiskni(hra, "tmbod", "t9");
+            Assert.Equal("zelenka", karta.cervena[12, 3]);
+            Assert.Equal(0, Pole<Hrac>(hra, "cervenka").utocneC);
+        }
+    }
+
+    [Fact]
+    public void ZelenaKartaVezmeModrakoviJehoCervenouZbran()
+    {
+        using (var hra = new Form1())
+        {
+            hra.Show();
+            var karta = Pole<Karty>(hra, "karta");
+            var modrak = Pole<Hrac>(hra, "modrak");
+            var zelenka = Pole<Hrac>(hra, "zelenka");
+            modrak.jmeno = "Fenrir";
+            modrak.rasa = "vlkodlak";
+            karta.cervena[12, 3] = "modrak";
+            // Zelenka nezná jen Modrákovu rasu, zelená karta jde jemu
+            zelenka.pametR = "upír"; zelenka.pametG = "upír"; zelenka.pametB = ""; zelenka.pametY = "vlkodlak";
+            Nastav(hra, "jmenoK", "Poustevníkův hněv");
+            Nastav(hra, "typK", "A");
+            Nastav(hra, "rasa1", "vlkodlak");
+            Nastav(hra, "rasa2", "upír");
+            Nastav(hra, "moznost1", "vybaveni");
+            Nastav(hra, "moznost2", "1");
+            Faze(hra, "Událost", Color.Green);
+            Stiskni(hra, "tmbod", "t9");
+            Assert.Equal("zelenka", karta.cervena[12, 3]);
+            Assert.Equal(0, modrak.zraneni);
+        }
+    }
+
+    [Fact]
+    public void RouchoAKopiOdhalenehoVlkodlakaUpraviUtok()
+    {
+        using (var hra = new Form1())
+        {
+            hra.Show();
+            var zelenka = Pole<Hrac>(hra, "zelenka");
+            zelenka.rasa = "vlkodlak";
+            zelenka.stav = "odhalen";
+            Nastav(hra, "jmenoK", "Svaté roucho");
+            Faze(hra, "Událost", Color.Green);
+            Stiskni(hra, "tmbod");
+            Assert.Equal(-1, zelenka.utocneC);
+            Nastav(hra, "jmenoK", "Longinovo kopí");
+            Faze(hra, "Událost", Color.Green);
+            Stiskni(hra, "tmbod");
+            Assert.Equal(1, zelenka.utocneC);
+        }
+    }
+
+    [Fact]
+    public void UtokSKopimARuzencemBereJenVybaveniVyrazeneho()
+    {
+        using (var hra = new Form1())
+        {
+            hra.Show();
+            hra.pocet_tahu = 10;
+            var karta = Pole<Karty>(hra, "karta");
+            var cervenka = Pole<Hrac>(hra, "cervenka");
+            var zelenka = Pole<Hrac>(hra, "zelenka");
+            var zlutka = Pole<Hrac>(hra, "zlutka");
+            cervenka.stav = "vyrazen";
+            cervenka.misto = "N/A";
+            zelenka.jmeno = "Wilhelm";
+            zelenka.rasa = "vlkodlak";
+            zelenka.stav = "odhalen";
+            zelenka.misto = "kostel";
+            zlutka.jmeno = "Elena";
+            zlutka.zivoty = "20";
+            zlutka.misto = "hrbitov";
+            Pole<Hrac>(hra, "modrak").misto = "les";
+            zelenka.pametR = "vlkodlak"; zelenka.pametG = "vlkodlak"; zelenka.pametB = "vlkodlak"; zelenka.pametY = "";
+            karta.modra[10, 3] = "zelenka";
+            karta.modra[11, 3] = "zelenka";
+            karta.cervena[12, 3] = "zlutka";
+            Faze(hra, "Boj", Color.Green);
+            Stiskni(hra, "tmbod");
+            Assert.Equal("zlutka", hra.cil);
+            Assert.Equal(2, zelenka.utocneC);
+            Assert.Equal("zlutka", karta.cervena[12, 3]);
+        }
+    }
+
+    [Fact]
+    public void SchopnostElektryBezCileNepadneANevycerpaSe()
+    {
+        using (var hra = new Form1())
+        {
+            hra.Show();
+            var modrak = Pole<Hrac>(hra, "modrak");
+            modrak.jmeno = "Elektra";
+            ((Button)Prvek(hra, "OdhSchop")).PerformClick();
+            hra.aktivni = "modrak";
+            Stiskni(hra, "OdhSchop");
+            Assert.Equal(0, modrak.schop);
         }
     }
 }

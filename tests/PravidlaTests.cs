@@ -110,6 +110,7 @@ public class BojTests
     [Theory]
     [InlineData(1, 3, "zlutka")]
     [InlineData(3, 1, "zelenka")]
+    [InlineData(0, 2, "zlutka")]
     public void ZeDvouCiluVolitZranenejsiho(int zranG, int zranY, string cil)
     {
         Assert.Equal(cil, new Boj("zelenka", "zlutka", 0, zranG, 0, zranY).cil);
@@ -135,6 +136,8 @@ public class BojTests
         Assert.NotEqual("", new Error().chybka);
         Assert.NotEqual("", new Error("modrak", "zelenka", "A", "B", "C", "C", "0").chybka);
         Assert.Equal("", new Error("modrak", "zlutka", "A", "B", "C", "C", "0").chybka);
+        Assert.Equal("", new Error("cervenka", "zelenka", "A", "A", "B", "C", "0").chybka);
+        Assert.Equal("", new Error("cervenka", "modrak", "A", "C", "A", "C", "0").chybka);
         Assert.NotEqual("", new Error("cervenka", "zelenka", "zlutka", "A", "B", "A", "C", "0").chybka);
         Assert.Equal("", new Error("cervenka", "zelenka", "zlutka", "A", "B", "A", "A", "0").chybka);
         Assert.NotEqual("", new Error("modrak", "zelenka", "zelenka").chybka);
@@ -165,6 +168,13 @@ public class PametTests
     public void ZelenaKartaJdeHraciNeznameRasy()
     {
         Assert.Equal("zelenka", new Pamet("cervenka", "upír", "", "vlkodlak", "upír").cil);
+    }
+
+    [Fact]
+    public void ZelenaKartaNajdeJedinehoNeznamehoZaPrvnimZnamymNepritelem()
+    {
+        for (int i = 0; i < 40; i++)
+            Assert.Equal("modrak", new Pamet("zelenka", "vlkodlak", "upír", "", "upír").cil);
     }
 
     [Fact]

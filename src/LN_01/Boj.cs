@@ -58,22 +58,22 @@ namespace LN_01 {
             i = 0;
             j = 0;
             if (cil1 == "cervenka" | cil2 == "cervenka")
-                if (i == 0)
+                if (cil1 == "cervenka")
                     i = zranR;
                 else
                     j = zranR;
             if (cil1 == "zelenka" | cil2 == "zelenka")
-                if (i == 0)
+                if (cil1 == "zelenka")
                     i = zranG;
                 else
                     j = zranG;
             if (cil1 == "modrak" | cil2 == "modrak")
-                if (i == 0)
+                if (cil1 == "modrak")
                     i = zranB;
                 else
                     j = zranB;
             if (cil1 == "zlutka" | cil2 == "zlutka")
-                if (i == 0)
+                if (cil1 == "zlutka")
                     i = zranY;
                 else
                     j = zranY;

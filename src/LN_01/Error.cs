@@ -143,15 +143,20 @@ namespace LN_01 {
                 case "zlutka":
                     lovisteA = lovisteY;
                     break;
+                case "modrak":
+                    lovisteA = lovisteB;
+                    break;
             }
+            // lovište útočníka, se kterým se lovište cíle porovnává
+            string lovisteU = aktivni == "cervenka" ? lovisteR : aktivni == "zelenka" ? lovisteG : aktivni == "zlutka" ? lovisteY : lovisteB;
             if (pistole == aktivni) {
-                if (lovisteB == lovisteA)
+                if (lovisteU == lovisteA)
                     chybka = "Tvůj cíl se nenachází ve tvém lovišti.";
                 else
                     chybka = "";
             }
             else {
-                if (lovisteB != lovisteA)
+                if (lovisteU != lovisteA)
                     chybka = "Tvůj cíl se nenachází ve tvém lovišti.";
                 else
                     chybka = "";

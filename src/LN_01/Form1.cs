@@ -1098,15 +1098,15 @@ namespace LN_01
               {
                 if (z == 0)
                 {
-                  if (karta.modra[i, 3] == cil && karta.cervena[i, 3] == cil) z = i;
+                  if (karta.modra[i, 3] == cil || karta.cervena[i, 3] == cil) z = i;
                 }
               }
             }
             
 
-            if (z != 0)
+            if (z != 0 && cil == "modrak")
             {
-              Zlodej kdo = new Zlodej(aktivni, "zelena",
+              Zlodej kdo = new Zlodej(cil, "zelena",
               karta.modra[10, 3], karta.modra[11, 3], karta.modra[12, 3], karta.modra[13, 3], karta.modra[14, 3], karta.modra[15, 3],
               karta.cervena[10, 3], karta.cervena[11, 3], karta.cervena[12, 3], karta.cervena[13, 3], karta.cervena[14, 3], karta.cervena[15, 3]);
              kdo.ShowDialog();
@@ -1450,7 +1450,7 @@ namespace LN_01
                 {
                   x++;
                 }
-                utcH[y] = utcH[y] + 1;
+                utcH[x] = utcH[x] - 1;
               }
               karta.cervena[kdo.vybrane_vybaveni, 3] = cil;
             }
@@ -1459,9 +1459,9 @@ namespace LN_01
           {
             cil = "";
             y = 0;
-            while (cil != "")
+            while (cil == "")
             {
-              if (cil1 != jmenoP[y] && cil2 != jmenoP[y]) cil = jmenoP[y];
+              if (cil1 != jmenoP[y] && cil2 != jmenoP[y] && aktivni != jmenoP[y]) cil = jmenoP[y];
               else if (y > 4)
               {
                 y = 0;
@@ -1742,9 +1742,10 @@ namespace LN_01
           y = 0;
           if (aktivni != "modrak")
           {
+            cil = "";
             while (cil == "")
           {
-            if (jmenoP[y] != cil1 || jmenoP[y] != cil1 || jmenoP[y] != aktivni) cil = jmenoP[y];
+            if (jmenoP[y] != cil1 && jmenoP[y] != cil2 && jmenoP[y] != aktivni) cil = jmenoP[y];
             else y++;
           }
           }
@@ -1805,7 +1806,7 @@ namespace LN_01
           rasaA = rasaH[x];
           if (rasaA == "vlkodlak")
           {
-            if (stavA == "odhalen")
+            if (stavH[x] == "odhalen")
             {
               utcH[x] = utcH[x] + 2;
               kopi = 1;
@@ -1819,10 +1820,10 @@ namespace LN_01
 
         if (jmenoK == "Svaté roucho")
         {
-          if (aktivni == "cervenka") cervenka.utocneC = cervenka.utocneC - 1;
-          if (aktivni == "zelenka") zelenka.utocneC = zelenka.utocneC - 1;
-          if (aktivni == "modrak") modrak.utocneC = modrak.utocneC - 1;
-          if (aktivni == "zlutka") zlutka.utocneC = zlutka.utocneC - 1;
+          if (aktivni == "cervenka") utcH[0] = utcH[0] - 1;
+          if (aktivni == "zelenka") utcH[1] = utcH[1] - 1;
+          if (aktivni == "modrak") utcH[2] = utcH[2] - 1;
+          if (aktivni == "zlutka") utcH[3] = utcH[3] - 1;
         }
 
         cervenka.pametG = pametR[1];
@@ -2142,7 +2143,7 @@ namespace LN_01
           rasaA = rasaH[x];
           if (rasaA == "vlkodlak")
           {
-            if (stavA == "odhalen")
+            if (stavH[x] == "odhalen")
             {
               utcH[x] = utcH[x] + 2;
               kopi = 1;
@@ -2206,22 +2207,22 @@ namespace LN_01
             {
               if (cervenka.loviste == cilLov.lovisteA && aktivni != "cervenka")
               {
-                if (karta.modra[0, 3] == "cervenka") zranA = -masakr.z;
+                zranA = karta.modra[0, 3] == "cervenka" ? -masakr.z : 0;
                 cervenka.zraneni = cervenka.zraneni + masakr.z + zranA;
               }
               if (zelenka.loviste == cilLov.lovisteA && aktivni != "zelenka")
               {
-                if (karta.modra[0, 3] == "zelenka") zranA = -masakr.z;
+                zranA = karta.modra[0, 3] == "zelenka" ? -masakr.z : 0;
                 zelenka.zraneni = zelenka.zraneni + masakr.z + zranA;
               }
               if (modrak.loviste == cilLov.lovisteA && aktivni != "modrak")
               {
-                if (karta.modra[0, 3] == "modrak") zranA = -masakr.z;
+                zranA = karta.modra[0, 3] == "modrak" ? -masakr.z : 0;
                 modrak.zraneni = modrak.zraneni + masakr.z + zranA;
               }
               if (zlutka.loviste == cilLov.lovisteA && aktivni != "zlutka")
               {
-                if (karta.modra[0, 3] == "zlutka") zranA = -masakr.z;
+                zranA = karta.modra[0, 3] == "zlutka" ? -masakr.z : 0;
                 zlutka.zraneni = zlutka.zraneni + masakr.z + zranA;
               }
               cil = "all";
@@ -2485,13 +2486,13 @@ namespace LN_01
           if (aktivni == karta.modra[11, 3])
           {
             x = 0;
-            while (cil == jmenoP[x])
+            while (x < 3 && cil != jmenoP[x])
             {
               x++;
             }
             if (stavH[x] == "vyrazen")
             {
-              for (y = 0; y < 15; y++)
+              for (y = 0; y < 16; y++)
               {
                 if (karta.modra[y, 3] == cil) karta.modra[y, 3] = aktivni;
                 if (karta.cervena[y, 3] == cil) karta.cervena[y, 3] = aktivni;
@@ -2635,7 +2636,7 @@ namespace LN_01
           if (hr1.Checked) cil = "cervenka";
           if (hr2.Checked) cil = "zelenka";
           if (hr4.Checked) cil = "zlutka";
-          if (cil == "" && modrak.jmeno == "Ultima")
+          if (cil == "" && (modrak.jmeno == "Ultima" || modrak.jmeno == "Elektra"))
           {
             MessageBox.Show("Nebyl zvolen cil schopnosti.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
             return;

@@ -49,10 +49,8 @@ namespace LN_01 {
                         if (cil == "" & paameti[x]=="")
                             cil = color[x];
                     }
-                    else {
-                        kostka = new Kostka(4);
-                        x = kostka.UK - 1;
-                    }
+                    kostka = new Kostka(4);
+                    x = kostka.UK - 1;
                 }
                 if (cil == "") {
                     x = 0;
@@ -61,8 +59,7 @@ namespace LN_01 {
                             if (cil == "" & paameti[x] == "")
                                 cil = color[x];
                         }
-                        else
-                            x = x + 1;
+                        x = x + 1;
                     }
                 }
             }

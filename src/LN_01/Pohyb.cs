@@ -51,6 +51,7 @@ namespace LN_01 {
                     }
                     else
                         z = Convert.ToInt32(s.hodnotaB);
+                    s.Dispose();
                 }
             }
 
