@@ -42,18 +42,18 @@ namespace LN_01
           string pistol)
         {
             this.InitializeComponent();
-            this.t1.Text = (string)null;
-            this.t2.Text = (string)null;
-            this.t3.Text = (string)null;
-            this.t4.Text = (string)null;
-            this.t5.Text = (string)null;
-            this.t6.Text = (string)null;
-            this.t7.Text = (string)null;
-            this.t8.Text = (string)null;
-            this.t9.Text = (string)null;
-            this.t10.Text = (string)null;
-            this.t11.Text = (string)null;
-            this.t12.Text = (string)null;
+            this.t1.Text = null;
+            this.t2.Text = null;
+            this.t3.Text = null;
+            this.t4.Text = null;
+            this.t5.Text = null;
+            this.t6.Text = null;
+            this.t7.Text = null;
+            this.t8.Text = null;
+            this.t9.Text = null;
+            this.t10.Text = null;
+            this.t11.Text = null;
+            this.t12.Text = null;
             if (stav == "zelena")
             {
                 if (kopi == aktivni)
@@ -121,7 +121,7 @@ namespace LN_01
                 }
                 else
                 {
-                    MessageBox.Show("Vybral jsi předmět, který nemá žádného vlastníka, tedy nejde ukrást či darovat.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("Vybral jsi předmět, který nemá žádného vlastníka, tedy nejde ukrást či darovat.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
             }
@@ -134,7 +134,7 @@ namespace LN_01
                 }
                 else
                 {
-                    MessageBox.Show("Vybral jsi předmět, který nemá žádného vlastníka, tedy nejde ukrást či darovat.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("Vybral jsi předmět, který nemá žádného vlastníka, tedy nejde ukrást či darovat.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
             }
@@ -147,7 +147,7 @@ namespace LN_01
                 }
                 else
                 {
-                    MessageBox.Show("Vybral jsi předmět, který nemá žádného vlastníka, tedy nejde ukrást či darovat.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("Vybral jsi předmět, který nemá žádného vlastníka, tedy nejde ukrást či darovat.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
             }
@@ -160,7 +160,7 @@ namespace LN_01
                 }
                 else
                 {
-                    MessageBox.Show("Vybral jsi předmět, který nemá žádného vlastníka, tedy nejde ukrást či darovat.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("Vybral jsi předmět, který nemá žádného vlastníka, tedy nejde ukrást či darovat.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
             }
@@ -173,7 +173,7 @@ namespace LN_01
                 }
                 else
                 {
-                    MessageBox.Show("Vybral jsi předmět, který nemá žádného vlastníka, tedy nejde ukrást či darovat.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("Vybral jsi předmět, který nemá žádného vlastníka, tedy nejde ukrást či darovat.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
             }
@@ -186,7 +186,7 @@ namespace LN_01
                 }
                 else
                 {
-                    MessageBox.Show("Vybral jsi předmět, který nemá žádného vlastníka, tedy nejde ukrást či darovat.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("Vybral jsi předmět, který nemá žádného vlastníka, tedy nejde ukrást či darovat.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
             }
@@ -199,7 +199,7 @@ namespace LN_01
                 }
                 else
                 {
-                    MessageBox.Show("Vybral jsi předmět, který nemá žádného vlastníka, tedy nejde ukrást či darovat.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("Vybral jsi předmět, který nemá žádného vlastníka, tedy nejde ukrást či darovat.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
             }
@@ -212,7 +212,7 @@ namespace LN_01
                 }
                 else
                 {
-                    MessageBox.Show("Vybral jsi předmět, který nemá žádného vlastníka, tedy nejde ukrást či darovat.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("Vybral jsi předmět, který nemá žádného vlastníka, tedy nejde ukrást či darovat.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
             }
@@ -225,7 +225,7 @@ namespace LN_01
                 }
                 else
                 {
-                    MessageBox.Show("Vybral jsi předmět, který nemá žádného vlastníka, tedy nejde ukrást či darovat.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("Vybral jsi předmět, který nemá žádného vlastníka, tedy nejde ukrást či darovat.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
             }
@@ -238,7 +238,7 @@ namespace LN_01
                 }
                 else
                 {
-                    MessageBox.Show("Vybral jsi předmět, který nemá žádného vlastníka, tedy nejde ukrást či darovat.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("Vybral jsi předmět, který nemá žádného vlastníka, tedy nejde ukrást či darovat.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
             }
@@ -251,7 +251,7 @@ namespace LN_01
                 }
                 else
                 {
-                    MessageBox.Show("Vybral jsi předmět, který nemá žádného vlastníka, tedy nejde ukrást či darovat.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("Vybral jsi předmět, který nemá žádného vlastníka, tedy nejde ukrást či darovat.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
             }
@@ -263,7 +263,7 @@ namespace LN_01
                 this.barva = "cervena";
             }
             else
-                MessageBox.Show("Vybral jsi předmět, který nemá žádného vlastníka, tedy nejde ukrást či darovat.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("Vybral jsi předmět, který nemá žádného vlastníka, tedy nejde ukrást či darovat.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         protected override void Dispose(bool disposing)
@@ -391,20 +391,20 @@ namespace LN_01
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(314, 210);
-            this.Controls.Add((Control)this.t12);
-            this.Controls.Add((Control)this.t11);
-            this.Controls.Add((Control)this.t10);
-            this.Controls.Add((Control)this.t9);
-            this.Controls.Add((Control)this.t8);
-            this.Controls.Add((Control)this.t7);
-            this.Controls.Add((Control)this.t6);
-            this.Controls.Add((Control)this.t5);
-            this.Controls.Add((Control)this.t4);
-            this.Controls.Add((Control)this.t3);
-            this.Controls.Add((Control)this.t2);
-            this.Controls.Add((Control)this.t1);
-            this.Controls.Add((Control)this.label1);
-            this.Controls.Add((Control)this.ok);
+            this.Controls.Add(this.t12);
+            this.Controls.Add(this.t11);
+            this.Controls.Add(this.t10);
+            this.Controls.Add(this.t9);
+            this.Controls.Add(this.t8);
+            this.Controls.Add(this.t7);
+            this.Controls.Add(this.t6);
+            this.Controls.Add(this.t5);
+            this.Controls.Add(this.t4);
+            this.Controls.Add(this.t3);
+            this.Controls.Add(this.t2);
+            this.Controls.Add(this.t1);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.ok);
             this.Name = "Zlodej";
             this.Text = "Zloděj";
             this.ResumeLayout(false);

@@ -16,7 +16,7 @@ namespace LN_01.Properties
     {
       get
       {
-        if (object.ReferenceEquals((object) Resources.resourceMan, (object) null))
+        if (object.ReferenceEquals(Resources.resourceMan, null))
         {
           global::System.Resources.ResourceManager resourceManager = new global::System.Resources.ResourceManager("LN_01.Properties.Resources", typeof (Resources).Assembly);
           Resources.resourceMan = resourceManager;
