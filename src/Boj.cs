@@ -157,7 +157,7 @@ namespace LN_01 {
             string[] color = new string[4] { "cervenka", "zelenka", "modrak", "zlutka" };
             string[] misto = new string[4] { stavR, stavG, stavB, stavY };
             for (i = 0; i < 4; i++) {
-                if (cil!=null|cil!="") {
+                if (cil != null && cil != "") {
                     if (color[i] == cil)
                         stavA = misto[i];
                 }

@@ -8,10 +8,9 @@ namespace LN_01
   {
     private Kostka kostka;
     private Start zacatek = new Start();
-    public string error = "";
     public int pocet_tahu;
     private int pocet_vyrazenych;
-    public int zran, kopi = 0;
+    public int kopi = 0;
     public int x, y, z;
     public string lokaceA, lokaceNew;
     private Color barvaA,barvaN;
@@ -27,9 +26,9 @@ namespace LN_01
     private Pamet pamet;
     private Boj cilZran, cilLov, cilHled, masakr, overStav;
     public string aktivni;
-    private int hpA, zranA, utcA;
-    private string stavA, jmenoA, rasaA, mistoA, lovisteA, rasaC;
-    private int hpC, zranC;
+    private int hpA, zranA;
+    private string stavA, jmenoA, rasaA, mistoA, rasaC;
+    private int hpC;
 
     public Form1()
     {
@@ -199,14 +198,13 @@ namespace LN_01
         }
       
       string[] jmenoP = new string[4] { "cervenka", "zelenka", "modrak", "zlutka" };
-      string[] fazeP = new string[4] { "cervenka", "zelenka", "modrak", "zlutka" };
       string[] jmenoH = new string[4] { cervenka.jmeno, zelenka.jmeno, modrak.jmeno, zlutka.jmeno};
       string[] rasaH = new string[4] { cervenka.rasa, zelenka.rasa, modrak.rasa, zlutka.rasa };
       string[] stavH = new string[4] { cervenka.stav, zelenka.stav, modrak.stav, zlutka.stav };
       string[] hpH = new string[4] { cervenka.zivoty, zelenka.zivoty, modrak.zivoty, zlutka.zivoty };
       string[] schopnostH = new string[4] { cervenka.schopnost, zelenka.schopnost, modrak.schopnost, zlutka.schopnost };
       int[] zranH = new int[4] { cervenka.zraneni, zelenka.zraneni, modrak.zraneni, zlutka.zraneni };
-      int[] utcH = new int[4] { cervenka.utocneC, zelenka.utocneC, modrak.utocneC, zlutka.utocneC }; ;
+      int[] utcH = new int[4] { cervenka.utocneC, zelenka.utocneC, modrak.utocneC, zlutka.utocneC };
       string[] lovisteH = new string[4] { cervenka.loviste, zelenka.loviste, modrak.loviste, zlutka.loviste };
       string[] mistoH = new string[4] { cervenka.misto, zelenka.misto, modrak.misto, zlutka.misto };
       string[] pametR = new string[4] { cervenka.pametR, cervenka.pametG, cervenka.pametB, cervenka.pametY};
@@ -885,20 +883,17 @@ namespace LN_01
             }
             if (z != 0)
             {
-              if (z != 0)
+              if (z == 11 || z == 12 || z == 13)
               {
-                if (z == 11 || z == 12 || z == 13)
+                y = 0;
+                while (karta.cervena[z, 3] != jmenoP[y])
                 {
-                  y = 0;
-                  while (karta.cervena[z, 3] != jmenoP[y])
-                  {
-                    y++;
-                  }
-                  utcH[y] = utcH[y] - 1;
+                  y++;
                 }
-                karta.cervena[z, 3] = aktivni;
-                jmenoK = karta.cervena[z, 0];
+                utcH[y] = utcH[y] - 1;
               }
+              karta.cervena[z, 3] = aktivni;
+              jmenoK = karta.cervena[z, 0];
             }
             else if (z == 0)
             {
@@ -1483,20 +1478,17 @@ namespace LN_01
             }
             if (z != 0 && cil != "modrak")
             {
-              if (z != 0)
+              if (z == 11 || z == 12 || z == 13)
               {
-                if (z == 11 || z == 12 || z == 13)
+                y = 0;
+                while (karta.cervena[z, 3] != jmenoP[y])
                 {
-                  y = 0;
-                  while (karta.cervena[z, 3] != jmenoP[y])
-                  {
-                    y++;
-                  }
-                  utcH[y] = utcH[y] - 1;
+                  y++;
                 }
-                karta.cervena[z, 3] = aktivni;
-                jmenoK = karta.cervena[z, 0];
+                utcH[y] = utcH[y] - 1;
               }
+              karta.cervena[z, 3] = aktivni;
+              jmenoK = karta.cervena[z, 0];
             }
             else if (z == 0 && cil != "modrak")
             {
@@ -1802,7 +1794,6 @@ namespace LN_01
           {
             x++;
           }          
-          utcA = utcH[x];
           rasaA = rasaH[x];
           if (rasaA == "vlkodlak")
           {
@@ -2139,7 +2130,6 @@ namespace LN_01
         }
         if (aktivni == karta.modra[10,3] && kopi == 0)
         {
-          utcA = utcH[x];
           rasaA = rasaH[x];
           if (rasaA == "vlkodlak")
           {

@@ -3,11 +3,8 @@ using System.Windows.Forms;
 namespace LN_01 {
     internal class Mista {
         public int i = 0;
-        public string hrac = "";
         public string mistoA="";
         public string rozhodnuti = "";
-        public string jmeno = "";
-        public string text = "";
         public int zranA = 0;
         public int hpA = 0;
         public Mista(string aktivni, string mistoR, string mistoG, string mistoB, string mistoY, string rasaR, string rasaG, string rasaB, string rasaY, int zranR, int zranG, int zranB, int zranY, int zivR, int zivG, int zivB, int zivY, int pocet_tahu) {

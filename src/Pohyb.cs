@@ -58,9 +58,6 @@ namespace LN_01 {
             if (z == 2 | z == 3) {
                 x = 249;
                 ry = 390;
-                if (aktivni == "cervenka") {
-                    x = x;
-                }
                 if (aktivni == "zelenka") {
                     x = x + 25;
                 }
@@ -75,9 +72,6 @@ namespace LN_01 {
             if (z == 4 | z == 5) {
                 x = 476;
                 ry = 202;
-                if (aktivni == "cervenka") {
-                    x = x;
-                }
                 if (aktivni == "zelenka") {
                     x = x + 25;
                 }
@@ -92,9 +86,6 @@ namespace LN_01 {
             if (z == 6) {
                 x = 600;
                 ry = 402;
-                if (aktivni == "cervenka") {
-                    x = x;
-                }
                 if (aktivni == "zelenka") {
                     x = x + 25;
                 }
@@ -109,9 +100,6 @@ namespace LN_01 {
             if (z == 8) {
                 x = 540;
                 ry = 502;
-                if (aktivni == "cervenka") {
-                    x = x;
-                }
                 if (aktivni == "zelenka") {
                     x = x + 25;
                 }
@@ -126,9 +114,6 @@ namespace LN_01 {
             if (z == 9) {
                 x = 302;
                 ry = 492;
-                if (aktivni == "cervenka") {
-                    x = x;
-                }
                 if (aktivni == "zelenka") {
                     x = x + 25;
                 }
@@ -143,9 +128,6 @@ namespace LN_01 {
             if (z == 10) {
                 x = 366;
                 ry = 211;
-                if (aktivni == "cervenka") {
-                    x = x;
-                }
                 if (aktivni == "zelenka") {
                     x = x + 25;
                 }

@@ -6,7 +6,6 @@ namespace LN_01
     {
         public int y, x, z, p, zraneni;
         public string vysledek;
-        private long v;
 
         public Zraneni(string cil, int zraneniR, int zraneniG, int zraneniB, int zraneniY) // barva postavy, vypocet zraneni
         {
@@ -30,10 +29,10 @@ namespace LN_01
         public Zraneni(int hpR, int hpG, int hpB, int hpY, int zranR, int zranG, int zranB, int zranY) // vypocet vitezstvi
         {
             vysledek = "";
-            if (zranR < hpR != true) vysledek = "Červenka";
-            if (zranG < hpG != true) vysledek = "Zelenka";
-            if (zranB < hpB != true) vysledek = "Modrák";
-            if (zranY < hpY != true) vysledek = "Žluťka";
+            if (zranR >= hpR) vysledek = "Červenka";
+            if (zranG >= hpG) vysledek = "Zelenka";
+            if (zranB >= hpB) vysledek = "Modrák";
+            if (zranY >= hpY) vysledek = "Žluťka";
         }
     }
 }
