@@ -25,11 +25,11 @@ namespace LN_01 {
         /// <param name="rasaY">Předaná hodnota rasy aktivního.</param>
         public Boj(string aktivni, string rasaR, string rasaG, string rasaB, string rasaY) {
             string[] color = new string[4] { "cervenka", "zelenka", "modrak", "zlutka" };
-            string[] misto = new string[4] { rasaR, rasaG, rasaB, rasaY };
+            string[] rasy = new string[4] { rasaR, rasaG, rasaB, rasaY };
             cil1 = "";
             while (rasaA == null) {
                 if (color[i] == aktivni)
-                    rasaA = misto[i];
+                    rasaA = rasy[i];
                 else {
                     i++;
                 }
@@ -37,7 +37,7 @@ namespace LN_01 {
             }
 
             for (int x = 0; x < 4; x++) {
-                if (rasaA != misto[x]) {
+                if (rasaA != rasy[x]) {
                     if (cil1 == "")
                         cil1 = color[x];
                     else
@@ -130,11 +130,11 @@ namespace LN_01 {
             z = i - j;
             i=0;
             string[] color = new string[4] { "cervenka", "zelenka", "modrak", "zlutka" };
-            int[] misto = new int[4] { utR, utG, utB, utY };
+            int[] utoky = new int[4] { utR, utG, utB, utY };
 
             while(ut==-3) {
                 if (color[i] == aktivni)
-                    ut = misto[i];
+                    ut = utoky[i];
                     else {
                     i++;
                 }
@@ -155,11 +155,11 @@ namespace LN_01 {
             i = 0;     
             stavA = "";
             string[] color = new string[4] { "cervenka", "zelenka", "modrak", "zlutka" };
-            string[] misto = new string[4] { stavR, stavG, stavB, stavY };
+            string[] stavy = new string[4] { stavR, stavG, stavB, stavY };
             for (i = 0; i < 4; i++) {
                 if (cil != null && cil != "") {
                     if (color[i] == cil)
-                        stavA = misto[i];
+                        stavA = stavy[i];
                 }
                 
               

@@ -75,42 +75,42 @@ namespace LN_01 {
         /// <param name="lovisteY">Předaná hodnota lovistě postav z metody Misto.</param>
         /// <param name="pistole">Předaná hodnota, zda aktivní je vlkodlak.</param>
         public Error(string aktivni, string cil1, string cil2, string lovisteR, string lovisteG, string lovisteB, string lovisteY, string pistole) {
-            zran1 = "";
-            zran2 = "";
+            lovisteCil1 = "";
+            lovisteCil2 = "";
             if (cil1 == "cervenka" | cil2 == "cervenka")
-                if (zran1 == "")
-                    zran1 = lovisteR;
+                if (lovisteCil1 == "")
+                    lovisteCil1 = lovisteR;
                 else
-                    zran2 = lovisteR;
+                    lovisteCil2 = lovisteR;
             if (cil1 == "zelenka" | cil2 == "zelenka")
-                if (zran1 == "")
-                    zran1 = lovisteG;
+                if (lovisteCil1 == "")
+                    lovisteCil1 = lovisteG;
                 else
-                    zran2 = lovisteG;
+                    lovisteCil2 = lovisteG;
             if (cil1 == "modrak" | cil2 == "modrak")
-                if (zran1 == "")
-                    zran1 = lovisteB;
+                if (lovisteCil1 == "")
+                    lovisteCil1 = lovisteB;
                 else
-                    zran2 = lovisteB;
+                    lovisteCil2 = lovisteB;
             if (cil1 == "zlutka" | cil2 == "zlutka")
-                if (zran1 == "")
-                    zran1 = lovisteY;
+                if (lovisteCil1 == "")
+                    lovisteCil1 = lovisteY;
                 else
-                    zran2 = lovisteY;
+                    lovisteCil2 = lovisteY;
             
             if (aktivni == "cervenka") lovisteA = lovisteR;
             if (aktivni == "zelenka") lovisteA = lovisteG;
             if (aktivni == "modrak") lovisteA = lovisteB;
             if (aktivni == "zlutka") lovisteA = lovisteY;
             if (aktivni == pistole) {
-                if (lovisteA == zran1 & lovisteA == zran2) {
+                if (lovisteA == lovisteCil1 & lovisteA == lovisteCil2) {
                     chybka = "Nelze zaútočit. Žádný z cílů není ve tvém lovišti.";
                 }
                 else
                     chybka = "";
             }
             else {
-                if (lovisteA != zran1 & lovisteA != zran2) {
+                if (lovisteA != lovisteCil1 & lovisteA != lovisteCil2) {
                     chybka = "Nelze zaútočit. Žádný z cílů není ve tvém lovišti.";
                 }
                 else
@@ -119,8 +119,8 @@ namespace LN_01 {
         }
 
         public string lovisteA; //lovište aktivního
-        public string zran1;
-        public string zran2;
+        public string lovisteCil1;
+        public string lovisteCil2;
 
         /// <summary>
         /// Další konstruktor, používám na zjištění, zda je tvůj cíl dostupný.
@@ -133,30 +133,31 @@ namespace LN_01 {
         /// <param name="lovisteY">Předaná hodnota lovistě u postav.</param>
         /// <param name="pistole">Předaná hodnota, zda aktivní je vlkodlak.</param>
         public Error(string aktivni, string cil, string lovisteR, string lovisteG, string lovisteB, string lovisteY, string pistole) {
+            string lovisteCil = null;
             switch (cil) {
                 case "cervenka":
-                    lovisteA = lovisteR;
+                    lovisteCil = lovisteR;
                     break;
                 case "zelenka":
-                    lovisteA = lovisteG;
+                    lovisteCil = lovisteG;
                     break;
                 case "zlutka":
-                    lovisteA = lovisteY;
+                    lovisteCil = lovisteY;
                     break;
                 case "modrak":
-                    lovisteA = lovisteB;
+                    lovisteCil = lovisteB;
                     break;
             }
             // lovište útočníka, se kterým se lovište cíle porovnává
             string lovisteU = aktivni == "cervenka" ? lovisteR : aktivni == "zelenka" ? lovisteG : aktivni == "zlutka" ? lovisteY : lovisteB;
             if (pistole == aktivni) {
-                if (lovisteU == lovisteA)
+                if (lovisteU == lovisteCil)
                     chybka = "Tvůj cíl se nenachází ve tvém lovišti.";
                 else
                     chybka = "";
             }
             else {
-                if (lovisteU != lovisteA)
+                if (lovisteU != lovisteCil)
                     chybka = "Tvůj cíl se nenachází ve tvém lovišti.";
                 else
                     chybka = "";

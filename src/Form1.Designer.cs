@@ -18,7 +18,7 @@ namespace LN_01
     private void InitializeComponent()
     {
       this.label1 = new System.Windows.Forms.Label();
-      this.tmbod = new System.Windows.Forms.Button();
+      this.potvrd = new System.Windows.Forms.Button();
       this.newG = new System.Windows.Forms.Button();
       this.label3 = new System.Windows.Forms.Label();
       this.ctyrka = new System.Windows.Forms.Label();
@@ -113,15 +113,15 @@ namespace LN_01
       this.label1.TabIndex = 5;
       this.label1.Text = "Výběr hráče";
       // 
-      // tmbod
+      // potvrd
       // 
-      this.tmbod.Location = new System.Drawing.Point(1125, 721);
-      this.tmbod.Name = "tmbod";
-      this.tmbod.Size = new System.Drawing.Size(75, 23);
-      this.tmbod.TabIndex = 6;
-      this.tmbod.Text = "Potvrď akci";
-      this.tmbod.UseVisualStyleBackColor = true;
-      this.tmbod.Click += new System.EventHandler(this.tmbod_Click);
+      this.potvrd.Location = new System.Drawing.Point(1125, 721);
+      this.potvrd.Name = "potvrd";
+      this.potvrd.Size = new System.Drawing.Size(75, 23);
+      this.potvrd.TabIndex = 6;
+      this.potvrd.Text = "Potvrď akci";
+      this.potvrd.UseVisualStyleBackColor = true;
+      this.potvrd.Click += new System.EventHandler(this.potvrd_Click);
       // 
       // newG
       // 
@@ -862,7 +862,7 @@ namespace LN_01
       this.Controls.Add(this.blue_hp);
       this.Controls.Add(this.green_hp);
       this.Controls.Add(this.red_hp);
-      this.Controls.Add(this.tmbod);
+      this.Controls.Add(this.potvrd);
       this.Controls.Add(this.label1);
       this.Controls.Add(this.plan);
       this.MaximumSize = new System.Drawing.Size(1225, 861);
@@ -891,7 +891,7 @@ namespace LN_01
 
     private System.Windows.Forms.PictureBox plan;
     private System.Windows.Forms.Label label1;
-    private System.Windows.Forms.Button tmbod;
+    private System.Windows.Forms.Button potvrd;
     private System.Windows.Forms.PictureBox red_hp;
     private System.Windows.Forms.PictureBox green_hp;
     private System.Windows.Forms.PictureBox blue_hp;

@@ -76,7 +76,7 @@ namespace LN_01
       ctyrka.Text = Convert.ToString(kostka.UK);
     }   
 
-    private void tmbod_Click(object sender, EventArgs e)
+    private void potvrd_Click(object sender, EventArgs e)
     {
       if (cervenka.stav == "odhalen")
       {

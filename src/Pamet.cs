@@ -21,7 +21,7 @@ namespace LN_01 {
         /// <param name="pametY">Předaná hodnota pamětí.</param>
         public Pamet(string aktivni, string pametR, string pametG, string pametB, string pametY) {
             string[] color = new string[4] { "cervenka", "zelenka", "modrak", "zlutka" };
-            string[] paameti = new string[4] { pametR, pametG, pametB, pametY };
+            string[] pameti = new string[4] { pametR, pametG, pametB, pametY };
             cil = "";
             i = 0;
             rasaA = null;
@@ -29,24 +29,24 @@ namespace LN_01 {
             upir = 0;
             while (rasaA == null) {
                 if (color[i] == aktivni)
-                    rasaA = paameti[i];
+                    rasaA = pameti[i];
                 else {
                     i++;
                 }
 
             }
             for (int y = 0; y < 4; y++) {
-                if (paameti[y] == "vlkodlak")
+                if (pameti[y] == "vlkodlak")
                     vlk++;
-                if (paameti[y] == "upír")
+                if (pameti[y] == "upír")
                     upir++;
             }
             if (upir < 2|vlk<2) {
                 kostka = new Kostka(4);
                 x = kostka.UK - 1;
                 for (int y = 0; y < 4; y++) {
-                    if (rasaA != paameti[x]) {
-                        if (cil == "" & paameti[x]=="")
+                    if (rasaA != pameti[x]) {
+                        if (cil == "" & pameti[x]=="")
                             cil = color[x];
                     }
                     kostka = new Kostka(4);
@@ -55,8 +55,8 @@ namespace LN_01 {
                 if (cil == "") {
                     x = 0;
                     for (int y = 0; y < 4; y++) {
-                        if (rasaA != paameti[x]) {
-                            if (cil == "" & paameti[x] == "")
+                        if (rasaA != pameti[x]) {
+                            if (cil == "" & pameti[x] == "")
                                 cil = color[x];
                         }
                         x = x + 1;

@@ -114,7 +114,7 @@ public class HraTests
         using (var hra = new Form1())
         {
             hra.Show();
-            ((Button)Prvek(hra, "tmbod")).PerformClick();
+            ((Button)Prvek(hra, "potvrd")).PerformClick();
             Assert.Contains(Pole<Hrac>(hra, "cervenka").misto, mista);
             Assert.NotEqual(new Point(423, 359), Prvek(hra, "red").Location);
             Assert.Equal("Místo", Prvek(hra, "fazovac").Text);
@@ -130,7 +130,7 @@ public class HraTests
             Pole<Hrac>(hra, "cervenka").zraneni = 1;
             Pole<Hrac>(hra, "zelenka").zraneni = 3;
             Pole<Hrac>(hra, "zlutka").zraneni = 2;
-            ((Button)Prvek(hra, "tmbod")).PerformClick();
+            ((Button)Prvek(hra, "potvrd")).PerformClick();
             Assert.Equal("zelenka", hra.cil);
         }
     }
@@ -158,7 +158,7 @@ public class HraTests
             Prvek(hra, "fazovac").Text = "Událost";
             Prvek(hra, "fazovac").ForeColor = Color.Navy;
             ((RadioButton)Prvek(hra, "hr4")).Checked = true;
-            ((Button)Prvek(hra, "tmbod")).PerformClick();
+            ((Button)Prvek(hra, "potvrd")).PerformClick();
             Assert.Equal(1, zlutka.zraneni);
             Assert.Equal(0, cervenka.zraneni);
             Assert.Equal("Boj", Prvek(hra, "fazovac").Text);
@@ -181,14 +181,14 @@ public class HraTests
             zlutka.zraneni = 6;
             Nastav(hra, "jmenoK", "Požehnání");
             Faze(hra, "Událost", Color.Red);
-            Stiskni(hra, "tmbod");
+            Stiskni(hra, "potvrd");
             Assert.Equal(3, zelenka.zraneni);
             Assert.True(zlutka.zraneni < 6);
 
             karta.cervena[12, 3] = "zlutka";
             Nastav(hra, "jmenoK", "Banánová slupka");
             Faze(hra, "Událost", Color.Red);
-            Stiskni(hra, "tmbod");
+            Stiskni(hra, "potvrd");
             Assert.Equal("cervenka", karta.cervena[12, 3]);
         }
     }
@@ -204,7 +204,7 @@ public class HraTests
             Nastav(hra, "jmenoK", "Banánová slupka");
             ((RadioButton)Prvek(hra, "hr2")).Checked = true;
             Faze(hra, "Událost", Color.Navy);
-            Stiskni(hra, "tmbod", "t9");
+            Stiskni(hra, "potvrd", "t9");
             Assert.Equal("zelenka", karta.cervena[12, 3]);
             Assert.Equal(0, Pole<Hrac>(hra, "cervenka").utocneC);
         }
@@ -231,7 +231,7 @@ public class HraTests
             Nastav(hra, "moznost1", "vybaveni");
             Nastav(hra, "moznost2", "1");
             Faze(hra, "Událost", Color.Green);
-            Stiskni(hra, "tmbod", "t9");
+            Stiskni(hra, "potvrd", "t9");
             Assert.Equal("zelenka", karta.cervena[12, 3]);
             Assert.Equal(0, modrak.zraneni);
         }
@@ -248,11 +248,11 @@ public class HraTests
             zelenka.stav = "odhalen";
             Nastav(hra, "jmenoK", "Svaté roucho");
             Faze(hra, "Událost", Color.Green);
-            Stiskni(hra, "tmbod");
+            Stiskni(hra, "potvrd");
             Assert.Equal(-1, zelenka.utocneC);
             Nastav(hra, "jmenoK", "Longinovo kopí");
             Faze(hra, "Událost", Color.Green);
-            Stiskni(hra, "tmbod");
+            Stiskni(hra, "potvrd");
             Assert.Equal(1, zelenka.utocneC);
         }
     }
@@ -283,7 +283,7 @@ public class HraTests
             karta.modra[11, 3] = "zelenka";
             karta.cervena[12, 3] = "zlutka";
             Faze(hra, "Boj", Color.Green);
-            Stiskni(hra, "tmbod");
+            Stiskni(hra, "potvrd");
             Assert.Equal("zlutka", hra.cil);
             Assert.Equal(2, zelenka.utocneC);
             Assert.Equal("zlutka", karta.cervena[12, 3]);
