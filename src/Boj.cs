@@ -9,9 +9,9 @@ namespace LN_01 {
         public string lovisteA;//lovište aktivního hráče
         public string lovisteCil;// lovište cíle
         public int i; //hlavní int 
-        public int j; // k
-        public int z; // az
-        public int ut; // u útoku
+        public int j; // hod 1k4, zranění druhého cíle
+        public int z; // udělené zranění
+        public int ut; // útočné číslo aktivního
         public string vysledek; // vysledek utoku
         public string stavA; // stav aktivniho
 
@@ -48,8 +48,8 @@ namespace LN_01 {
         /// <summary>
         /// Konstruktor, který používám na zvolení cíle, kterého napadne upir, aby mu přidělil zranění.
         /// </summary>
-        /// <param name="cil1">Předaná hodnota cílů z metody Error.</param>
-        /// <param name="cil2">Předaná hodnota cílů z metody Error.</param>
+        /// <param name="cil1">Předaná hodnota cílů z hledání cílů (Boj).</param>
+        /// <param name="cil2">Předaná hodnota cílů z hledání cílů (Boj).</param>
         /// <param name="zranR">Získaná hodnota zranění hráčů.</param>
         /// <param name="zranG">Získaná hodnota zranění hráčů.</param>
         /// <param name="zranB">Získaná hodnota zranění hráčů.</param>
@@ -87,13 +87,13 @@ namespace LN_01 {
         /// <summary>
         /// Konstruktor pro počítání, zda dojde ke zranění.
         /// </summary>
-        /// <param name="terc">Předaná hodnota štěrce.</param>
+        /// <param name="terc">Předaná hodnota terče.</param>
         /// <param name="figurka">Předaná hodnota hráče.</param>
         /// <param name="lovisteR">Předaná hodnota lovistě postav.</param>
         /// <param name="lovisteG">Předaná hodnota lovistě postav.</param>
         /// <param name="lovisteB">Předaná hodnota lovistě postav.</param>
         /// <param name="lovisteY">Předaná hodnota lovistě postav.</param>
-        /// <param name="pistole">Předaná hodnota, zda aktivní hráč je vlkodlak.</param>
+        /// <param name="pistole">Předaná hodnota, kdo má Pistol.</param>
         public Boj(string terc, string figurka, string lovisteR, string lovisteG, string lovisteB, string lovisteY, string pistole) {
             if (figurka == "cervenka") lovisteA = lovisteR;
             if (figurka == "zelenka") lovisteA = lovisteG;

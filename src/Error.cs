@@ -67,13 +67,13 @@ namespace LN_01 {
         /// Konstruktor, na použití pistolu.
         /// </summary>
         /// <param name="aktivni">Předaná hodnota aktivního hráče.</param>
-        /// <param name="cil1">Předaná hodnota cílů z metody Social Function.</param>
-        /// <param name="cil2">Předaná hodnota cílů z metody Social Function.</param>
-        /// <param name="lovisteR">Předaná hodnota lovistě postav z metody Misto.</param>
-        /// <param name="lovisteG">Předaná hodnota lovistě postav z metody Misto.</param>
-        /// <param name="lovisteB">Předaná hodnota lovistě postav z metody Misto.</param>
-        /// <param name="lovisteY">Předaná hodnota lovistě postav z metody Misto.</param>
-        /// <param name="pistole">Předaná hodnota, zda aktivní je vlkodlak.</param>
+        /// <param name="cil1">Předaná hodnota cílů z hledání cílů (Boj).</param>
+        /// <param name="cil2">Předaná hodnota cílů z hledání cílů (Boj).</param>
+        /// <param name="lovisteR">Předaná hodnota lovistě postav z Pohybu.</param>
+        /// <param name="lovisteG">Předaná hodnota lovistě postav z Pohybu.</param>
+        /// <param name="lovisteB">Předaná hodnota lovistě postav z Pohybu.</param>
+        /// <param name="lovisteY">Předaná hodnota lovistě postav z Pohybu.</param>
+        /// <param name="pistole">Předaná hodnota, kdo má Pistol.</param>
         public Error(string aktivni, string cil1, string cil2, string lovisteR, string lovisteG, string lovisteB, string lovisteY, string pistole) {
             lovisteCil1 = "";
             lovisteCil2 = "";
@@ -131,7 +131,7 @@ namespace LN_01 {
         /// <param name="lovisteG">Předaná hodnota lovistě u postav.</param>
         /// <param name="lovisteB">Předaná hodnota lovistě u postav.</param>
         /// <param name="lovisteY">Předaná hodnota lovistě u postav.</param>
-        /// <param name="pistole">Předaná hodnota, zda aktivní je vlkodlak.</param>
+        /// <param name="pistole">Předaná hodnota, kdo má Pistol.</param>
         public Error(string aktivni, string cil, string lovisteR, string lovisteG, string lovisteB, string lovisteY, string pistole) {
             string lovisteCil = null;
             switch (cil) {

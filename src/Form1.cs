@@ -286,7 +286,7 @@ namespace LN_01
             }
           }
 
-            // Znehybnení schopnost
+            // Schopnost Elektra
             if (jmenoH[x] == "Elektra"
             && stavH[x] != "vyrazen"
             && schopH[x] == 0
@@ -331,7 +331,7 @@ namespace LN_01
               MessageBox.Show("Hrac " + cil + " byl zasažen schopností hráče " + aktivni, "Schopnost", MessageBoxButtons.OK, MessageBoxIcon.Warning);
           }
 
-            // Tréma schopnost
+            // Schopnost Fenrir a Gabrin
             if ((jmenoH[x] == "Fenrir" || jmenoH[x] == "Gabrin")
               && schopH[x] == 0
               && stavH[x] != "vyrazen"
@@ -375,7 +375,7 @@ namespace LN_01
             }
           }
 
-            // Ohnivá stěna schopnost
+            // Schopnost Freya
             if (jmenoH[x] == "Freya"
             && stavH[x] != "vyrazen"
             && schopH[x] == 0
@@ -2327,7 +2327,7 @@ namespace LN_01
           sestka.Text = Convert.ToString(kostka.UK);
           kostka = new Kostka(4);
           ctyrka.Text = Convert.ToString(kostka.UK);
-          // Opičí schopnost
+          // útok jen se čtyřstěnnou kostkou
           if (aktivni == karta.cervena[14, 3])
           {
             sestka.Text = "0";
@@ -2781,7 +2781,7 @@ namespace LN_01
               MessageBox.Show(any.chybka, "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
               return;
             }
-            // Opičí schopnost
+            // útok jen se čtyřstěnnou kostkou
             if (aktivni == karta.cervena[14, 3])
             {
               sestka.Text = "0";
