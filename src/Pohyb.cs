@@ -2,10 +2,10 @@ using System;
 using System.Windows.Forms;
 
 namespace LN_01 {
+    /// <summary>
+    /// Třída pro chování při pohybu po hrací ploše.
+    /// </summary>
     internal class Pohyb {
-        /// <summary>
-        /// Metoda pro chování při pohybu po hrací ploše.
-        /// </summary>
         public int x;
         public int y;
         public int z;
