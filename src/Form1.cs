@@ -564,7 +564,6 @@ namespace LN_01
               {
                 green.Location = new Point(zacatek.f_gx, zacatek.f_y);
                 green_hp.Location = new Point(zacatek.f_gx, zacatek.f_y);
-                green_hp.Location = green.Location;
                 zelenka.stav = "vyrazen";
                 zelenka.misto = "N/A";
                 zelenka.loviste = "N/A";
@@ -1942,7 +1941,6 @@ namespace LN_01
             {
               green.Location = new Point(zacatek.f_gx, zacatek.f_y);
               green_hp.Location = new Point(zacatek.f_gx, zacatek.f_y);
-              green_hp.Location = green.Location;
               zelenka.stav = "vyrazen";
               zelenka.misto = "N/A";
               zelenka.loviste = "N/A";
@@ -2430,7 +2428,6 @@ namespace LN_01
             {
               green.Location = new Point(zacatek.f_gx, zacatek.f_y);
               green_hp.Location = new Point(zacatek.f_gx, zacatek.f_y);
-              green_hp.Location = green.Location;
               zelenka.stav = "vyrazen";
               zelenka.misto = "N/A";
               zelenka.loviste = "N/A";
